@@ -6,7 +6,6 @@
  * nothing here checks ranges or keeps related values consistent.
  */
 using Autodesk.AutoCAD.ApplicationServices;
-using Autodesk.AutoCAD.BoundaryRepresentation;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using System;

@@ -10,16 +10,11 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Text;
-using Autodesk.AutoCAD.GraphicsInterface;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.LayerManager;
-using Autodesk.AutoCAD.BoundaryRepresentation;
-using Autodesk.AutoCAD.Colors;
-using Autodesk.AutoCAD.Internal;
 
 namespace obsaNex
 {

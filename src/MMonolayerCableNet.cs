@@ -4,8 +4,6 @@
  * is left out of the XML.
  */
 using Autodesk.AutoCAD.DatabaseServices;
-using Esa.Base;
-using Esa.Extensions;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 namespace obsaNex;

@@ -3,8 +3,6 @@
  * property bag that round-trips through XML. Live drawing entities stay in an ignored field.
  */
 using Autodesk.AutoCAD.DatabaseServices;
-using Esa.Base;
-using Esa.Extensions;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 namespace obsaNex;

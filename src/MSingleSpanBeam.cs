@@ -14,7 +14,6 @@ using System.Text;
 using System.Xml.Serialization;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
-using MyCommand.Helpers;
 using System.Windows;
 using System.Windows.Media;
 
