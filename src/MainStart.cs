@@ -52,8 +52,9 @@ namespace obsaNex
 
         public void Initialize()
         {
-            // Messages go to the editor of whichever document is active when the plug-in loads.
-            Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
+            // Messages go to the editor of whichever document is active when the plug-in loads;
+            // with no document open there is no editor and the success messages are skipped.
+            Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument?.Editor;
 
             // The folder is found through AutoCAD's file search for obsanex.pmp, with
             // "\eStructure" appended. The result therefore depends on where that file sits.
@@ -82,8 +83,8 @@ namespace obsaNex
 
             }
 
-            editor.WriteMessage("\nPlugin loaded");
-            editor.WriteMessage($"\nDecryption key {bitConter}");
+            editor?.WriteMessage("\nPlugin loaded");
+            editor?.WriteMessage($"\nDecryption key {bitConter}");
         }
 
         public void Terminate()
