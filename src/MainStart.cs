@@ -1,7 +1,7 @@
 /*
  * Runs as AutoCAD's extension entry point. On load, Initialize hashes the plug-in folder path and
  * compares it with a fixed key, then reports the result in the command line. The EA command keeps
- * a single shared window: it creates the window the first time and brings it forward on later
+ * a single shared window: it creates the window when none is open and brings it forward on later
  * calls. On unload, Terminate deletes three working data files and clears the window reference.
  */
 using System;
@@ -26,8 +26,8 @@ namespace obsaNex
         public static string SetupPath;
 
         /// <summary>
-        /// Null means no window exists, which is what EA checks. Terminate resets it so that the
-        /// next EA builds a new window.
+        /// Null means no window exists, which is what EA checks. Closing the window or Terminate
+        /// resets it so that the next EA builds a new window.
         /// </summary>
         public static MainWindow MainWindow;
         public static string UserPath;
@@ -39,6 +39,7 @@ namespace obsaNex
             if (MainWindow == null)
             {
                 MainWindow = new MainWindow();
+                MainWindow.Closed += (sender, e) => MainWindow = null;
                 MainWindow.Show();
             }
             else
