@@ -99,7 +99,7 @@ namespace obsaNex
             MainWindow = null;
         }
 
-        private void ShowProgress(object b, EventArgs d)
+        private void ShowProgress(object sender, EventArgs e)
         {
             if (MainWindow == null) return;
         }
