@@ -194,20 +194,20 @@ namespace obsaNex
         }
 
         /// <summary>
-        /// The three helpers share one signature: each takes a single AutoCAD Dimension named b.
+        /// The three helpers share one signature: each takes a single AutoCAD Dimension.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ConfigureDimensionA(Dimension b)
+        private void ConfigureDimensionA(Dimension dimension)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ConfigureDimensionB(Dimension b)
+        private void ConfigureDimensionB(Dimension dimension)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ConfigureDimensionC(Dimension b)
+        private void ConfigureDimensionC(Dimension dimension)
         {
         }
     }
